@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Resources;
 using System.Text;
@@ -17,7 +18,7 @@ namespace PanelBar_Style_WPF.Tests
                 var baml = Encoding.UTF8.GetString(data);
                 Assert.Contains("RadPanelBarItem", baml);
                 Assert.Contains("Collateral Library", baml);
-                Assert.Contains("Topics", baml);
+                Assert.Contains("\u0006Topics", baml, StringComparison.Ordinal); // length-prefixed, as BAML stores it
             }
         }
     }
